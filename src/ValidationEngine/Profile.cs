@@ -12,7 +12,6 @@ using VELTATIA.TRS.Common.Core.VariableHandler;
 
 namespace VELTATIA.TRS.Validation.Region.Europe.V2_0.Logic.ValidationEngine
 {
-   using Unity.Attributes;
 
    /// <summary>
     /// This class defines profile for Validation Engine and is responsible to create variables.
