@@ -1,5 +1,5 @@
 // Stand-in for the validation framework's assemblies and the base Europe module, which are not in
-// this repo: only the types that the module derives from and the namespaces that it imports.
+// this repo: only the types and namespaces that the module uses.
 namespace VELTATIA.TRS.Common.Core
 {
     namespace Interface
